@@ -16,7 +16,7 @@ namespace ThoughtWorks.QRCode.Codec.Util
             long remainder = val;
             long root = 0;
             long bit = 1L << 30;
-            while (bit > remainder)
+            while (bit != 0 && bit > remainder)
             {
                 bit >>= 2;
             }
