@@ -1,4 +1,5 @@
 namespace ThoughtWorks.QRCode.Codec.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     
     
     /// <summary>QRCodeEncoder 的填充码</summary>
